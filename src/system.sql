@@ -1,0 +1,40 @@
+-- Sample database for the reader: a few suras of placeholder text, not the real text.
+-- The build turns this file into system.dat beside the .exe (sqlite3 system.dat < system.sql).
+CREATE TABLE data (serial INTEGER PRIMARY KEY, SuratNo INTEGER, AyatNo INTEGER, field1 TEXT, field2 TEXT, field3 TEXT, ArabicText TEXT, EnglishText TEXT, ArabicSimple TEXT);
+CREATE TABLE SuratDetails (SuratNo INTEGER PRIMARY KEY, SuratName TEXT, SuratCount INTEGER, Revelation INTEGER, Descent TEXT, Para TEXT);
+CREATE TABLE ParaDetail (ParaNo INTEGER PRIMARY KEY, ParaName TEXT, ParaAyats INTEGER, StartSerialNo INTEGER, EndSerialNo INTEGER);
+CREATE TABLE ParaSuraDetail (ParaNo INTEGER, SuratNo INTEGER, StartSerialNo INTEGER, EndSerialNo INTEGER);
+CREATE TABLE fontdetail (id INTEGER PRIMARY KEY, FontName TEXT, Fontsize INTEGER);
+CREATE TABLE settings (fixedaya INTEGER);
+CREATE TABLE sajdadetail (sajdano INTEGER PRIMARY KEY, serial INTEGER, suratno INTEGER, ayatno INTEGER);
+
+INSERT INTO SuratDetails VALUES (1, 'Sample One', 4, 5, 'Makki', '1');
+INSERT INTO SuratDetails VALUES (2, 'Sample Two', 6, 87, 'Madani', '1, 2');
+INSERT INTO SuratDetails VALUES (3, 'Sample Three', 4, 89, 'Madani', '2');
+INSERT INTO data VALUES (1, 1, 1, 'السورة التجريبية الأولى', 'Sample One کی پہلی آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الأولى من السورة التجريبية الأولى', 'Sample English text of aya 1 of Sample One. ', 'نص مبسط تجريبي للآية الأولى من السورة التجريبية الأولى');
+INSERT INTO data VALUES (2, 1, 2, 'السورة التجريبية الأولى', 'Sample One کی دوسری آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الثانية من السورة التجريبية الأولى', 'Sample English text of aya 2 of Sample One. ', 'نص مبسط تجريبي للآية الثانية من السورة التجريبية الأولى');
+INSERT INTO data VALUES (3, 1, 3, 'السورة التجريبية الأولى', 'Sample One کی تیسری آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الثالثة من السورة التجريبية الأولى', 'Sample English text of aya 3 of Sample One. ', 'نص مبسط تجريبي للآية الثالثة من السورة التجريبية الأولى');
+INSERT INTO data VALUES (4, 1, 4, 'السورة التجريبية الأولى', 'Sample One کی چوتھی آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الرابعة من السورة التجريبية الأولى', 'Sample English text of aya 4 of Sample One. ', 'نص مبسط تجريبي للآية الرابعة من السورة التجريبية الأولى');
+INSERT INTO data VALUES (5, 2, 1, 'السورة التجريبية الثانية', 'Sample Two کی پہلی آیت کا نمونے کا اردو متن', '', 'سطر الافتتاح التجريبي في بداية السورة نص عثماني تجريبي للآية الأولى من السورة التجريبية الثانية', 'Sample English text of aya 1 of Sample Two. ', 'سطر الافتتاح التجريبي في بداية السورة نص مبسط تجريبي للآية الأولى من السورة التجريبية الثانية');
+INSERT INTO data VALUES (6, 2, 2, 'السورة التجريبية الثانية', 'Sample Two کی دوسری آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الثانية من السورة التجريبية الثانية', 'Sample English text of aya 2 of Sample Two. ', 'نص مبسط تجريبي للآية الثانية من السورة التجريبية الثانية');
+INSERT INTO data VALUES (7, 2, 3, 'السورة التجريبية الثانية', 'Sample Two کی تیسری آیت کا نمونے کا اردو متن جس میں نماز کا ذکر ہے', '', 'نص عثماني تجريبي للآية الثالثة من السورة التجريبية الثانية', 'Sample English text of aya 3 of Sample Two, where prayer is named. ', 'نص مبسط تجريبي للآية الثالثة من السورة التجريبية الثانية');
+INSERT INTO data VALUES (8, 2, 4, 'السورة التجريبية الثانية', 'Sample Two کی چوتھی آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الرابعة من السورة التجريبية الثانية', 'Sample English text of aya 4 of Sample Two. ', 'نص مبسط تجريبي للآية الرابعة من السورة التجريبية الثانية');
+INSERT INTO data VALUES (9, 2, 5, 'السورة التجريبية الثانية', 'Sample Two کی پانچویں آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الخامسة من السورة التجريبية الثانية', 'Sample English text of aya 5 of Sample Two. ', 'نص مبسط تجريبي للآية الخامسة من السورة التجريبية الثانية');
+INSERT INTO data VALUES (10, 2, 6, 'السورة التجريبية الثانية', 'Sample Two کی چھٹی آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية السادسة من السورة التجريبية الثانية', 'Sample English text of aya 6 of Sample Two. ', 'نص مبسط تجريبي للآية السادسة من السورة التجريبية الثانية');
+INSERT INTO data VALUES (11, 3, 1, 'السورة التجريبية الثالثة', 'Sample Three کی پہلی آیت کا نمونے کا اردو متن', '', 'سطر الافتتاح التجريبي في بداية السورة نص عثماني تجريبي للآية الأولى من السورة التجريبية الثالثة', 'Sample English text of aya 1 of Sample Three. ', 'سطر الافتتاح التجريبي في بداية السورة نص مبسط تجريبي للآية الأولى من السورة التجريبية الثالثة');
+INSERT INTO data VALUES (12, 3, 2, 'السورة التجريبية الثالثة', 'Sample Three کی دوسری آیت کا نمونے کا اردو متن جس میں نماز کا ذکر ہے', '', 'نص عثماني تجريبي للآية الثانية من السورة التجريبية الثالثة', 'Sample English text of aya 2 of Sample Three, where prayer is named. ', 'نص مبسط تجريبي للآية الثانية من السورة التجريبية الثالثة');
+INSERT INTO data VALUES (13, 3, 3, 'السورة التجريبية الثالثة', 'Sample Three کی تیسری آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الثالثة من السورة التجريبية الثالثة', 'Sample English text of aya 3 of Sample Three. ', 'نص مبسط تجريبي للآية الثالثة من السورة التجريبية الثالثة');
+INSERT INTO data VALUES (14, 3, 4, 'السورة التجريبية الثالثة', 'Sample Three کی چوتھی آیت کا نمونے کا اردو متن', '', 'نص عثماني تجريبي للآية الرابعة من السورة التجريبية الثالثة', 'Sample English text of aya 4 of Sample Three. ', 'نص مبسط تجريبي للآية الرابعة من السورة التجريبية الثالثة');
+INSERT INTO ParaDetail VALUES (1, 'Sample Para One', 8, 1, 8);
+INSERT INTO ParaDetail VALUES (2, 'Sample Para Two', 6, 9, 14);
+INSERT INTO ParaSuraDetail VALUES (1, 1, 1, 4);
+INSERT INTO ParaSuraDetail VALUES (1, 2, 5, 8);
+INSERT INTO ParaSuraDetail VALUES (2, 2, 9, 10);
+INSERT INTO ParaSuraDetail VALUES (2, 3, 11, 14);
+INSERT INTO sajdadetail VALUES (1, 7, 2, 3);
+INSERT INTO sajdadetail VALUES (2, 12, 3, 2);
+INSERT INTO fontdetail VALUES (1, 'DejaVu Sans', 14);
+INSERT INTO fontdetail VALUES (2, 'DejaVu Serif', 12);
+INSERT INTO fontdetail VALUES (3, 'DejaVu Sans', 20);
+INSERT INTO fontdetail VALUES (4, 'DejaVu Sans', 11);
+INSERT INTO settings VALUES (5);
