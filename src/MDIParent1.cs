@@ -101,7 +101,7 @@ namespace WindowsApplication1
         private System.Windows.Forms.TabControl TB;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.RichTextBox richTextBox1;
+        private MonoRichTextBox richTextBox1;
         private System.Windows.Forms.TabControl TB2;
         private System.Windows.Forms.TabPage Surat;
         private System.Windows.Forms.TreeView TV;
@@ -162,7 +162,7 @@ namespace WindowsApplication1
         private Button cmdSearch;
         internal TextBox txtSearch1;
         internal Label label1;
-        private RichTextBox RTSearch;
+        private MonoRichTextBox RTSearch;
         private Label label2;
         private ComboBox cmbLang;
         private ToolStripDropDownButton TSSajda;
@@ -224,7 +224,7 @@ namespace WindowsApplication1
             this.Para = new System.Windows.Forms.TabPage();
             this.TVPara = new System.Windows.Forms.TreeView();
             this.imageList2 = new System.Windows.Forms.ImageList( this.components );
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox1 = new MonoRichTextBox();
             this.toolStripNext11 = new System.Windows.Forms.ToolStrip();
             this.tsView = new System.Windows.Forms.ToolStripDropDownButton();
             this.paraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -250,7 +250,7 @@ namespace WindowsApplication1
             this.cmdOSK = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.cmbLang = new System.Windows.Forms.ComboBox();
-            this.RTSearch = new System.Windows.Forms.RichTextBox();
+            this.RTSearch = new MonoRichTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.txtSearch1 = new System.Windows.Forms.TextBox();
             this.cmdSearch = new System.Windows.Forms.Button();

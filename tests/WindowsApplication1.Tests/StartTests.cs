@@ -22,7 +22,7 @@ namespace WindowsApplication1.Tests
                 Assert.Equal("1-2", tvPara.Nodes[0].Nodes[1].Tag);
                 Assert.Equal("2 - Sample Two", tvPara.Nodes[0].Nodes[1].Text);
 
-                Assert.Equal("DejaVu Sans", form.fontUrduText.Name);
+                Assert.Equal("Noto Naskh Arabic", form.fontUrduText.Name);
                 Assert.Equal(14f, form.fontUrduText.Size);
                 Assert.Equal("DejaVu Serif", form.fontEnglishText.Name);
                 Assert.Equal(20f, form.fontArabicText.Size);

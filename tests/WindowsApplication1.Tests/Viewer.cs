@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,13 +44,39 @@ namespace WindowsApplication1.Tests
             Call(o, handler, null, EventArgs.Empty);
         }
 
+        public static RichTextBox Page(MDIParent1 form)
+        {
+            return Get<RichTextBox>(form, "richTextBox1");
+        }
+
+        public static string Status(MDIParent1 form, string label)
+        {
+            return Get<ToolStripStatusLabel>(form, label).Text;
+        }
+
+        public static void Select(MDIParent1 form, string tree, params int[] path)
+        {
+            TreeView tv = Get<TreeView>(form, tree);
+            TreeNode node = tv.Nodes[path[0]];
+            if (path.Length > 1) node = node.Nodes[path[1]];
+            tv.SelectedNode = node;
+            Application.DoEvents();
+        }
+
+        // the colour and font of the text at a reference such as "(2:3)"
+        public static Color ColorAt(RichTextBox box, string text)
+        {
+            box.Select(box.Text.IndexOf(text) + 1, 0);
+            return box.SelectionColor;
+        }
+
         // Answers the next modal dialog of type T once it is open.
         public static void OnDialog<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (dialog == null) return;
                 timer.Stop();
                 answer(dialog);

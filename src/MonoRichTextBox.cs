@@ -1,0 +1,134 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace WindowsApplication1
+{
+    // The viewer's and the search box's RichTextBox under Mono's Windows Forms. It answers two faults of
+    // Mono's RichTextBox that MDIParent1's display code meets (on Windows the plain RichTextBox does):
+    // 1. Setting SelectionFont, SelectionColor or SelectionBackColor with the caret at the end of a
+    //    right-aligned line throws IndexOutOfRangeException from Document.UpdateView, after the format
+    //    is applied.
+    // 2. A font or colour set on an empty selection at the end of a non-empty line is not carried to the
+    //    text inserted next: that text keeps the previous run's format.
+    // So a format set on an empty selection is kept and given to the text inserted next.
+    // 3. Once Mono has found a font kerned, it measures each line that starts in that font by whole
+    //    prefixes in each run's own font, so a line that mixes fonts is measured too short and a
+    //    right-aligned line runs past the right edge. Mono's list of kerned fonts is kept empty.
+    public class MonoRichTextBox : System.Windows.Forms.RichTextBox
+    {
+        private class NoKerningFonts : Hashtable
+        {
+            public override void Add(object key, object value)
+            {
+            }
+        }
+
+        static MonoRichTextBox()
+        {
+            Type tLine = typeof(RichTextBox).Assembly.GetType("System.Windows.Forms.Line");
+            FieldInfo fKerning = tLine == null ? null : tLine.GetField("kerning_fonts", BindingFlags.Static | BindingFlags.NonPublic);
+            if (fKerning != null && fKerning.FieldType == typeof(Hashtable))
+                fKerning.SetValue(null, new NoKerningFonts());
+        }
+
+        private Font mFont = null;
+        private Color mColor = Color.Empty;
+        private Color mBackColor = Color.Empty;
+        private bool mLayoutPending = false;
+
+        public new Font SelectionFont
+        {
+            get { return base.SelectionFont; }
+            set
+            {
+                if (SelectionLength == 0)
+                    mFont = value;
+                else
+                    Format(value, Color.Empty, Color.Empty);
+            }
+        }
+
+        public new Color SelectionColor
+        {
+            get { return base.SelectionColor; }
+            set
+            {
+                if (SelectionLength == 0)
+                    mColor = value;
+                else
+                    Format(null, value, Color.Empty);
+            }
+        }
+
+        public new Color SelectionBackColor
+        {
+            get { return base.SelectionBackColor; }
+            set
+            {
+                if (SelectionLength == 0)
+                    mBackColor = value;
+                else
+                    Format(null, Color.Empty, value);
+            }
+        }
+
+        public override string SelectedText
+        {
+            get { return base.SelectedText; }
+            set
+            {
+                int iStart = SelectionStart;
+                base.SelectedText = value;
+                int iEnd = SelectionStart;
+                Select(iStart, iEnd - iStart);
+                Format(mFont, mColor, mBackColor);
+                Select(iEnd, 0);
+                if (IsHandleCreated && !mLayoutPending)
+                {
+                    mLayoutPending = true;
+                    BeginInvoke(new MethodInvoker(LayOut));
+                }
+            }
+        }
+
+        // Mono keeps the heights it measured before a line was re-formatted: lay the whole text out
+        // again once the caller has written it (switching WordWrap does that).
+        private void LayOut()
+        {
+            mLayoutPending = false;
+            WordWrap = !WordWrap;
+            WordWrap = !WordWrap;
+        }
+
+        private void Format(Font font, Color color, Color backColor)
+        {
+            try
+            {
+                if (font != null)
+                    base.SelectionFont = font;
+            }
+            catch (IndexOutOfRangeException)
+            {
+            }
+            try
+            {
+                if (!color.IsEmpty)
+                    base.SelectionColor = color;
+            }
+            catch (IndexOutOfRangeException)
+            {
+            }
+            try
+            {
+                if (!backColor.IsEmpty)
+                    base.SelectionBackColor = backColor;
+            }
+            catch (IndexOutOfRangeException)
+            {
+            }
+        }
+    }
+}
