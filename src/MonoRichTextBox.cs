@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace WindowsApplication1
 {
-    // The viewer's and the search box's RichTextBox under Mono's Windows Forms. It answers two faults of
+    // The viewer's and the search box's RichTextBox under Mono's Windows Forms. It answers four faults of
     // Mono's RichTextBox that MDIParent1's display code meets (on Windows the plain RichTextBox does):
     // 1. Setting SelectionFont, SelectionColor or SelectionBackColor with the caret at the end of a
     //    right-aligned line throws IndexOutOfRangeException from Document.UpdateView, after the format
@@ -17,6 +17,8 @@ namespace WindowsApplication1
     // 3. Once Mono has found a font kerned, it measures each line that starts in that font by whole
     //    prefixes in each run's own font, so a line that mixes fonts is measured too short and a
     //    right-aligned line runs past the right edge. Mono's list of kerned fonts is kept empty.
+    // 4. Mono keeps the line heights it measured before a line was re-formatted, so lines overlap: the
+    //    whole text is laid out again once the caller has written it.
     public class MonoRichTextBox : System.Windows.Forms.RichTextBox
     {
         private class NoKerningFonts : Hashtable
@@ -94,8 +96,7 @@ namespace WindowsApplication1
             }
         }
 
-        // Mono keeps the heights it measured before a line was re-formatted: lay the whole text out
-        // again once the caller has written it (switching WordWrap does that).
+        // switching WordWrap lays the whole text out again (fault 4)
         private void LayOut()
         {
             mLayoutPending = false;
