@@ -28,11 +28,6 @@ namespace WindowsApplication1.Tests
             return (T)o.GetType().GetField(name, All).GetValue(o);
         }
 
-        public static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, All).SetValue(o, value);
-        }
-
         public static void Call(object o, string method, params object[] args)
         {
             o.GetType().GetMethod(method, All).Invoke(o, args);
@@ -63,7 +58,7 @@ namespace WindowsApplication1.Tests
             Application.DoEvents();
         }
 
-        // the colour and font of the text at a reference such as "(2:3)"
+        // the colour of the text at a reference such as "(2:3)"
         public static Color ColorAt(RichTextBox box, string text)
         {
             box.Select(box.Text.IndexOf(text) + 1, 0);
