@@ -17,14 +17,14 @@ namespace WindowsApplication1.Tests
                 RichTextBox about = Get<RichTextBox>(form, "RTBHelp");
                 Get<TabControl>(form, "TB").SelectedIndex = 2;
                 Application.DoEvents();
-                Assert.StartsWith("قرآن مجید مع تلاش 1.0", about.Text);
+                Assert.StartsWith("اس پروگرام کے بارے میں", about.Text);
 
                 Click(form, "englishToolStripMenuItem_Click_2");
-                Assert.StartsWith("Quran Majeed with Search 1.0", about.Text);
+                Assert.StartsWith("About this program", about.Text);
                 Assert.True(Get<ToolStripMenuItem>(form, "englishToolStripMenuItem").Checked);
 
                 Click(form, "ToolStripMenuItemurdu_Click_1");
-                Assert.StartsWith("قرآن مجید مع تلاش 1.0", about.Text);
+                Assert.StartsWith("اس پروگرام کے بارے میں", about.Text);
 
                 Click(form, "toolStripButton5_Click_4");
                 Assert.StartsWith("Urdu Support", about.Text);

@@ -59,11 +59,11 @@ namespace WindowsApplication1.Tests
                 string shown = null;
                 OnDialog<Form>(dialog =>
                 {
-                    shown = dialog.Text;
+                    shown = Get<string>(dialog, "msgbox_text");
                     dialog.Close();
                 });
                 Search(form, "", "URDU");
-                Assert.Equal("Quran Viewer", shown);
+                Assert.Equal("Please Enter some Text.", shown);
                 Assert.Equal("", Get<RichTextBox>(form, "RTSearch").Text);
             }
         }
