@@ -162,7 +162,7 @@ namespace WindowsApplication1
             // 
             this.cmdOK.Location = new System.Drawing.Point( 200, 134 );
             this.cmdOK.Name = "cmdOK";
-            this.cmdOK.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdOK.Size = new System.Drawing.Size( 75, 28 );
             this.cmdOK.TabIndex = 12;
             this.cmdOK.Text = "OK";
             this.cmdOK.UseVisualStyleBackColor = true;
@@ -173,7 +173,7 @@ namespace WindowsApplication1
             this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmdCancel.Location = new System.Drawing.Point( 281, 134 );
             this.cmdCancel.Name = "cmdCancel";
-            this.cmdCancel.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdCancel.Size = new System.Drawing.Size( 75, 28 );
             this.cmdCancel.TabIndex = 13;
             this.cmdCancel.Text = "Cancel";
             this.cmdCancel.UseVisualStyleBackColor = true;
@@ -182,7 +182,7 @@ namespace WindowsApplication1
             // 
             this.AcceptButton = this.cmdOK;
             this.CancelButton = this.cmdCancel;
-            this.ClientSize = new System.Drawing.Size( 370, 170 );
+            this.ClientSize = new System.Drawing.Size( 370, 175 );
             this.Controls.Add( this.lblUrdu );
             this.Controls.Add( this.cmbUrdu );
             this.Controls.Add( this.numUrdu );

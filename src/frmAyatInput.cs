@@ -51,7 +51,7 @@ namespace WindowsApplication1
             // 
             this.cmdOK.Location = new System.Drawing.Point( 44, 50 );
             this.cmdOK.Name = "cmdOK";
-            this.cmdOK.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdOK.Size = new System.Drawing.Size( 75, 28 );
             this.cmdOK.TabIndex = 2;
             this.cmdOK.Text = "OK";
             this.cmdOK.UseVisualStyleBackColor = true;
@@ -62,7 +62,7 @@ namespace WindowsApplication1
             this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmdCancel.Location = new System.Drawing.Point( 125, 50 );
             this.cmdCancel.Name = "cmdCancel";
-            this.cmdCancel.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdCancel.Size = new System.Drawing.Size( 75, 28 );
             this.cmdCancel.TabIndex = 3;
             this.cmdCancel.Text = "Cancel";
             this.cmdCancel.UseVisualStyleBackColor = true;
@@ -71,7 +71,7 @@ namespace WindowsApplication1
             // 
             this.AcceptButton = this.cmdOK;
             this.CancelButton = this.cmdCancel;
-            this.ClientSize = new System.Drawing.Size( 214, 86 );
+            this.ClientSize = new System.Drawing.Size( 214, 91 );
             this.Controls.Add( this.label1 );
             this.Controls.Add( this.numAyaNo );
             this.Controls.Add( this.cmdOK );

@@ -74,7 +74,7 @@ namespace WindowsApplication1
             // 
             this.cmdOK.Location = new System.Drawing.Point( 84, 80 );
             this.cmdOK.Name = "cmdOK";
-            this.cmdOK.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdOK.Size = new System.Drawing.Size( 75, 28 );
             this.cmdOK.TabIndex = 4;
             this.cmdOK.Text = "OK";
             this.cmdOK.UseVisualStyleBackColor = true;
@@ -85,7 +85,7 @@ namespace WindowsApplication1
             this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmdCancel.Location = new System.Drawing.Point( 165, 80 );
             this.cmdCancel.Name = "cmdCancel";
-            this.cmdCancel.Size = new System.Drawing.Size( 75, 23 );
+            this.cmdCancel.Size = new System.Drawing.Size( 75, 28 );
             this.cmdCancel.TabIndex = 5;
             this.cmdCancel.Text = "Cancel";
             this.cmdCancel.UseVisualStyleBackColor = true;
@@ -94,7 +94,7 @@ namespace WindowsApplication1
             // 
             this.AcceptButton = this.cmdOK;
             this.CancelButton = this.cmdCancel;
-            this.ClientSize = new System.Drawing.Size( 254, 116 );
+            this.ClientSize = new System.Drawing.Size( 254, 121 );
             this.Controls.Add( this.label1 );
             this.Controls.Add( this.cmbSurah );
             this.Controls.Add( this.label2 );
