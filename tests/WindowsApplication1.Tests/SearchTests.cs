@@ -28,6 +28,8 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(3, results.Lines.Count(l => l.EndsWith("(3:2)")));
                 Assert.DoesNotContain("(1:1)", results.Text);
                 Assert.Equal(Color.Blue, ColorAt(results, "(3:2)"));
+                results.Select(0, 0);
+                Assert.Equal(HorizontalAlignment.Right, results.SelectionAlignment);
                 results.Select(results.Text.IndexOf("نماز"), 4);
                 Assert.Equal(Color.Yellow, results.SelectionBackColor);
 

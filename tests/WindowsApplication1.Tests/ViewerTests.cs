@@ -51,13 +51,20 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(form.fontArabicText.Size, box.SelectionFont.Size);
                 box.Select(box.Text.IndexOf("Sample One"), 0);
                 Assert.Equal(form.fontUrduText.Size, box.SelectionFont.Size);
+
+                Select(form, "TV", 1);
                 int start = 0;
                 foreach (string line in box.Lines)
                 {
-                    if (line.Length > 0)
+                    if (line.Length > 0 && start + line.Length < box.TextLength)
                     {
-                        Assert.InRange(box.GetPositionFromCharIndex(start).X, 0, box.ClientSize.Width);
-                        Assert.InRange(box.GetPositionFromCharIndex(start + line.Length - 1).X, 0, box.ClientSize.Width);
+                        box.Select(start, 1);
+                        Point first = box.GetPositionFromCharIndex(start);
+                        Assert.InRange(first.X, 0, box.ClientSize.Width);
+                        Assert.InRange(box.GetPositionFromCharIndex(start + line.Length).X, 0, box.ClientSize.Width);
+                        // the line is at least as high as its font's em at 96 dpi
+                        int next = box.GetFirstCharIndexFromLine(box.GetLineFromCharIndex(start) + 1);
+                        Assert.True(box.GetPositionFromCharIndex(next).Y - first.Y >= box.SelectionFont.SizeInPoints * 4 / 3, line);
                     }
                     start += line.Length + 1;
                 }
@@ -213,6 +220,37 @@ namespace WindowsApplication1.Tests
                 Click(form, "TSNextSajda_Click");
                 Assert.Equal("Sura No: 3", Status(form, "TSNo1"));
                 Assert.Equal(Color.Blue, ColorAt(Page(form), "(3:2)"));
+            }
+        }
+
+        [Fact]
+        public void ColouredAyaStandsInViewWithItsLinesApart()
+        {
+            using (MDIParent1 form = Start())
+            {
+                void AssertInViewAndApart(string reference)
+                {
+                    RichTextBox box = Page(form);
+                    int arabic = box.Text.LastIndexOf('\n', box.Text.IndexOf(reference)) + 1;
+                    int urdu = box.Text.IndexOf('\n', arabic) + 1;
+                    Assert.InRange(box.GetPositionFromCharIndex(box.Text.IndexOf('\n', urdu) + 1).Y, 0, box.ClientSize.Height);
+                    Assert.True(box.GetPositionFromCharIndex(urdu).Y - box.GetPositionFromCharIndex(arabic).Y >= form.fontArabicText.Height);
+                    Assert.Equal(Color.Blue, ColorAt(box, reference));
+                }
+
+                Click(form, "paraToolStripMenuItem_Click");
+                OnDialog<frmBookMark>(dialog =>
+                {
+                    Get<ComboBox>(dialog, "cmbSurah").SelectedIndex = 1;
+                    Get<ComboBox>(dialog, "cmbAya").SelectedIndex = 4;
+                    Get<Button>(dialog, "cmdOK").PerformClick();
+                });
+                Click(form, "TSBookMark_Click");
+                AssertInViewAndApart("(2:5)");
+
+                form.fontArabicText = new Font(form.fontArabicText.FontFamily, 26);
+                Click(form, "TSNextSajda_Click");
+                AssertInViewAndApart("(2:3)");
             }
         }
 
