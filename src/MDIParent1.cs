@@ -2599,8 +2599,8 @@ namespace WindowsApplication1
                         return;
                     giParaNo = giParaNo + 1;
                     sCondition = "paraNo = " + giParaNo;
-                    TVPara.Select();
                     TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
+                    TVPara.Select();
 
                 }
             }
@@ -2635,8 +2635,8 @@ namespace WindowsApplication1
                         return;
                     giParaNo = giParaNo - 1;
                     sCondition = "paraNo = " + giParaNo;
-                    TVPara.Select();
                     TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
+                    TVPara.Select();
 
                 }
             }
@@ -2827,8 +2827,8 @@ namespace WindowsApplication1
                 int iSura = Convert.ToInt32(GetField("Select suratno from sajdadetail where sajdano=" + giSajdaNo));
                 int iAya = Convert.ToInt32(GetField("Select ayatno from sajdadetail where sajdano=" + giSajdaNo));
                 sCondition = "paraNo = " + giParaNo;
-                TVPara.Select();
                 TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
+                TVPara.Select();
                 string sFind = "(" + iSura + ":" + iAya + ")";
                 int x = richTextBox1.Find(sFind);
                 ChangeTextColorBlue(x, sFind);
@@ -2975,8 +2975,8 @@ namespace WindowsApplication1
                         }
 
                         sCondition = "paraNo = " + giParaNo;
-                        TVPara.Select();
                         TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
+                        TVPara.Select();
                         ShowParaDetail(Convert.ToString(giParaNo));
                     }
                     TV.Select();
@@ -3325,8 +3325,8 @@ namespace WindowsApplication1
                     }
 
                     sCondition = "paraNo = " + giParaNo;
-                    TVPara.Select();
                     TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
+                    TVPara.Select();
                     ShowParaDetail(Convert.ToString(giParaNo));
                 }
                 TV.Select();

@@ -96,7 +96,6 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(Color.Blue, ColorAt(Page(form), "(2:3)"));
 
                 Click(form, "paraToolStripMenuItem_Click");
-                Select(form, "TVPara", 0);
                 Search(form, "prayer", "ENGLISH");
                 ClickResult(form, "(3:2)");
                 Assert.Equal("Para No: 2", Status(form, "TSNo1"));

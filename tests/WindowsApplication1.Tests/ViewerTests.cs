@@ -161,7 +161,6 @@ namespace WindowsApplication1.Tests
                 Assert.Equal("Sura No: 2", Status(form, "TSNo1"));
 
                 Click(form, "paraToolStripMenuItem_Click");
-                Select(form, "TVPara", 0);
                 Click(form, "tsLast_Click");
                 Assert.Equal("Para No: 2", Status(form, "TSNo1"));
                 Click(form, "tsFirst_Click");
