@@ -2163,8 +2163,9 @@ namespace WindowsApplication1
                     ShowTextOnRTF();
                 gsSuratAyat = GetSuratAyat(igSerial);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
           }
 
@@ -2224,8 +2225,9 @@ namespace WindowsApplication1
                 GetSerialNo();
                 gsSuratAyat = GetSuratAyat(igSerial);
             }
-            catch
-            {  
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2577,7 +2579,7 @@ namespace WindowsApplication1
                 TV.Select();
                 if (miViewMode == 2)
                 {
-                    if (igSerial < 6236)
+                    if (igSerial + miAyaCount <= 6236)
                     {
                         igSerial = igSerial + miAyaCount;
                         ShowTextOnRTFFixedAyat();
@@ -2616,7 +2618,7 @@ namespace WindowsApplication1
                 TV.Select();
                 if (miViewMode == 2 && igSerial > 1)
                 {
-                    igSerial = igSerial - miAyaCount;
+                    igSerial = Math.Max(1, igSerial - miAyaCount);
                     ShowTextOnRTFFixedAyat();
                     ShowSuratDetailFromSerial();
                 }
@@ -2860,8 +2862,9 @@ namespace WindowsApplication1
 
                 ShowTextOnRTFSearch();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
