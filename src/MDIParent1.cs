@@ -1932,7 +1932,7 @@ namespace WindowsApplication1
         #region Display Text
 
 
-        public void ShowSurat(string sUrudText)
+        public void ShowSurat(string sSuraName)
         {
             richTextBox1.SelectionAlignment = HorizontalAlignment.Center;
             if (!bSuraHeading)
@@ -1947,7 +1947,7 @@ namespace WindowsApplication1
                 richTextBox1.SelectedText = "\n";  
             }
             richTextBox1.SelectionFont = fontArabicText;
-            richTextBox1.SelectedText = sUrudText;
+            richTextBox1.SelectedText = sSuraName;
             richTextBox1.SelectedText = "\n";
             if (!bSuraHeading)
             {
@@ -1965,15 +1965,15 @@ namespace WindowsApplication1
         }
 
 
-        public void ShowUrduText(string sUrudText, string sAyatNo, string sSuratNo)
+        public void ShowUrduText(string sUrduText, string sAyatNo, string sSuratNo)
         {
             if (sAyatNo == "1" || sAyatNo == "2")
             {
-                sUrudText = sUrudText.Trim();
+                sUrduText = sUrduText.Trim();
             }
             richTextBox1.SelectionFont = fontUrduText;
             richTextBox1.SelectionBackColor = System.Drawing.Color.White;
-            richTextBox1.SelectedText = sUrudText;
+            richTextBox1.SelectedText = sUrduText;
             richTextBox1.SelectionFont = new System.Drawing.Font("Times New Roman",8);
             richTextBox1.SelectedText = " (" + sSuratNo + ":" + sAyatNo + ")";
             richTextBox1.SelectedText = "\n";
@@ -1998,30 +1998,30 @@ namespace WindowsApplication1
 
         private string GetSuratAyat(int iSerialNo)
         {
-            string sRetURN = "";
+            string sReturn = "";
             System.Data.DataView dataView = new System.Data.DataView(dS.Tables[0]);
             string sCondition = "serial=" + iSerialNo;
             System.Data.DataRow[] objRows = dataView.Table.Select(sCondition);
             for (int x = 0; x < objRows.Length; x++)
             {
                 System.Data.DataRow row = (System.Data.DataRow)objRows[x];
-                sRetURN = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
+                sReturn = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
             }
-            return sRetURN;
+            return sReturn;
         }
 
         private string GetSuratAyat()
         {
-            string sRetURN = "";
+            string sReturn = "";
             System.Data.DataView dataView = new System.Data.DataView(dS.Tables[0]);
             string sCondition = "serial=" + igSerial;
             System.Data.DataRow[] objRows = dataView.Table.Select(sCondition);
             for (int x = 0; x < objRows.Length; x++)
             {
                 System.Data.DataRow row = (System.Data.DataRow)objRows[x];
-                sRetURN = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
+                sReturn = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
             }
-            return sRetURN;
+            return sReturn;
         }
 
         private void ShowTextOnRTF()
@@ -2237,7 +2237,7 @@ namespace WindowsApplication1
         }
 
         #region FindWord
-        private int GetStartingTexPos(string sFindText)
+        private int GetStartingTextPos(string sFindText)
         {
             int x = 0;
             int iStartPos = 0;
@@ -2824,8 +2824,8 @@ namespace WindowsApplication1
             }
             else if (miViewMode == 3)
             {
-                int igSerial = Convert.ToInt32(GetField("Select serial from sajdadetail where sajdano=" + giSajdaNo));
-                giParaNo = Convert.ToInt32(GetField("Select parano From paradetail where " + igSerial + ">= StartSerialno and " + igSerial + "<=endserialno"));
+                int iSerial = Convert.ToInt32(GetField("Select serial from sajdadetail where sajdano=" + giSajdaNo));
+                giParaNo = Convert.ToInt32(GetField("Select parano From paradetail where " + iSerial + ">= StartSerialno and " + iSerial + "<=endserialno"));
                 int iSura = Convert.ToInt32(GetField("Select suratno from sajdadetail where sajdano=" + giSajdaNo));
                 int iAya = Convert.ToInt32(GetField("Select ayatno from sajdadetail where sajdano=" + giSajdaNo));
                 sCondition = "paraNo = " + giParaNo;
