@@ -1576,7 +1576,6 @@ namespace WindowsApplication1
                 sTotalAyat = "Total Aya:" + dr["SuratCount"].ToString();
                 sSuratName = dr["SuratName"].ToString();
                 sSuratName = sSuratName.Trim();
-                string sSno = dr["SuratNo"].ToString(); 
                     
             }
 
@@ -1621,7 +1620,7 @@ namespace WindowsApplication1
             foreach (System.Data.DataRow dr in objDataset.Tables[0].Rows)
             {
                 
-                sTotalAyat = "Total Aya:" + dr["ParaAyats"].ToString(); ;
+                sTotalAyat = "Total Aya:" + dr["ParaAyats"].ToString();
                 sParaName = dr["ParaName"].ToString();
             }
             TSPara1.Visible = false; 
@@ -1911,7 +1910,7 @@ namespace WindowsApplication1
             richTextBox1.SelectionFont = fontEnglishText;
             richTextBox1.SelectionBackColor = System.Drawing.Color.SeaShell;
             sEngText = sEngText.Substring(0, sEngText.Length - 1);
-            richTextBox1.SelectedText = sEngText + "\u200E"; ;
+            richTextBox1.SelectedText = sEngText + "\u200E";
             richTextBox1.SelectionFont = new System.Drawing.Font("Times New Roman", 8);
             richTextBox1.SelectedText = " (" + sSuratNo + ":" + sAyatNo + ")";
             richTextBox1.SelectedText = "\n";
@@ -1920,7 +1919,7 @@ namespace WindowsApplication1
 
         public void ShowLine()
         {
-            richTextBox1.SelectionAlignment = HorizontalAlignment.Center; ;
+            richTextBox1.SelectionAlignment = HorizontalAlignment.Center;
             richTextBox1.SelectionFont = new System.Drawing.Font("Times New Roman", 8, FontStyle.Bold);
             richTextBox1.SelectionColor = System.Drawing.Color.LimeGreen;
             richTextBox1.SelectedText = "________________________________________________" + "\n";
@@ -1990,7 +1989,7 @@ namespace WindowsApplication1
             System.Data.DataRow[] objRows = dataView.Table.Select(sCondition);
             for (int x = 0; x < objRows.Length; x++)
             {
-                System.Data.DataRow row = (System.Data.DataRow)objRows[x];
+                System.Data.DataRow row = objRows[x];
                 igSerial = Convert.ToInt32(row["serial"].ToString());
                 break;
             }
@@ -2004,7 +2003,7 @@ namespace WindowsApplication1
             System.Data.DataRow[] objRows = dataView.Table.Select(sCondition);
             for (int x = 0; x < objRows.Length; x++)
             {
-                System.Data.DataRow row = (System.Data.DataRow)objRows[x];
+                System.Data.DataRow row = objRows[x];
                 sReturn = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
             }
             return sReturn;
@@ -2018,7 +2017,7 @@ namespace WindowsApplication1
             System.Data.DataRow[] objRows = dataView.Table.Select(sCondition);
             for (int x = 0; x < objRows.Length; x++)
             {
-                System.Data.DataRow row = (System.Data.DataRow)objRows[x];
+                System.Data.DataRow row = objRows[x];
                 sReturn = row["suratno"].ToString() + ":" + row["ayatno"].ToString();
             }
             return sReturn;
@@ -2805,7 +2804,7 @@ namespace WindowsApplication1
                 ShowTextOnRTFFixedAyat();
 
                 int iSura = Convert.ToInt32(GetField("Select suratno from sajdadetail where sajdano=" + giSajdaNo));
-                int iAya = Convert.ToInt32(GetField("Select ayatno from sajdadetail where sajdano=" + giSajdaNo)); ;
+                int iAya = Convert.ToInt32(GetField("Select ayatno from sajdadetail where sajdano=" + giSajdaNo));
 
                 string sFind = "(" + iSura + ":" + iAya + ")";
                 int x = richTextBox1.Find(sFind);
@@ -2877,12 +2876,7 @@ namespace WindowsApplication1
 
                 if (RTSearch.SelectionColor == System.Drawing.Color.Blue)
                 {
-                    Point pt = new Point();
-                    pt.Y = RTSearch.GetLineFromCharIndex(RTSearch.SelectionStart) + 1;
-                    pt.X = RTSearch.SelectionStart - RTSearch.GetFirstCharIndexOfCurrentLine() + 1;
-
-                    int x = 1;
-                    x = RTSearch.GetFirstCharIndexOfCurrentLine();
+                    int x = RTSearch.GetFirstCharIndexOfCurrentLine();
                     do
                     {
                         sChar = RTSearch.Text.Substring(x, 1);
@@ -3083,7 +3077,7 @@ namespace WindowsApplication1
 
                 //Add Line
 
-                RTSearch.SelectionAlignment = HorizontalAlignment.Center; ;
+                RTSearch.SelectionAlignment = HorizontalAlignment.Center;
                 RTSearch.SelectionFont = new System.Drawing.Font("Times New Roman", 8, FontStyle.Bold);
                 RTSearch.SelectionColor = System.Drawing.Color.LimeGreen;
                 RTSearch.SelectedText = "\n________________________________________________\n";
