@@ -2728,6 +2728,7 @@ namespace WindowsApplication1
                     fixedAyaToolStripMenuItem.Checked = false;
                     suraToolStripMenuItem.Checked = false;
                     paraToolStripMenuItem.Checked = true;
+                    TVPara.SelectedNode = TVPara.Nodes[giParaNo - 1];
                 }
             }
             catch {}

@@ -91,6 +91,9 @@ namespace WindowsApplication1.Tests
             using (MDIParent1 form = Start())
             {
                 Get<TabControl>(form, "TB2").SelectedIndex = 1;
+                TreeView paras = Get<TreeView>(form, "TVPara");
+                Assert.Same(paras.Nodes[0], paras.SelectedNode);
+                Assert.Equal("Para No: 1", Status(form, "TSNo1"));
                 Select(form, "TVPara", 1);
                 string page = Page(form).Text;
                 Assert.Contains("(2:5)", page);
